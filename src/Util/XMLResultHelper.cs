@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Linq;
+using LanvoBex.ViewModels;
+
+namespace LanvoBex.Util
+{
+    public class XMLResultHelper
+    {
+        /// <summary>
+        /// key and succeed are optional, but dsc is required; a child without dsc throws
+        /// NullReferenceException.
+        /// </summary>
+        public static List<LanvoBex.ViewModels.XMLResultDetail> GetXmls(XElement xt)
+        {
+            XmlDocument xml = new XmlDocument();
+            List<LanvoBex.ViewModels.XMLResultDetail> rt = new List<LanvoBex.ViewModels.XMLResultDetail>();
+            xml.LoadXml(xt.ToString());
+            // Only root elements named ufinterface are read, so a different root name yields an
+            // empty list.
+            var xee = xml.SelectNodes("/ufinterface");
+            foreach (XmlNode item in xee)
+            {
+                foreach (XmlNode item2 in item.ChildNodes)
+                {
+                    LanvoBex.ViewModels.XMLResultDetail now = new LanvoBex.ViewModels.XMLResultDetail()
+                    {
+                        key = item2.Attributes["key"]?.Value,
+                        dsc = item2.Attributes["dsc"].Value,
+                        succeed = item2.Attributes["succeed"]?.Value,
+                    };
+                    rt.Add(now);
+                }
+            }
+            return rt;
+        }
+    }
+}
