@@ -19,6 +19,12 @@ namespace LanvoBex.Models
 
     }
     /// <summary>
+    /// 辅助核算，与 VoucherAuxiliaryAccounting 相同
+    /// </summary>
+    public class Auxiliary_accounting : VoucherAuxiliaryAccounting
+    {
+    }
+    /// <summary>
     /// 凭证分录
     /// </summary>
     public class VoucherD
