@@ -58,7 +58,7 @@ namespace LanvoBex
             return model.GetType().GetProperties()
                 .Where(p => p.PropertyType == typeof(string) || p.PropertyType.IsValueType)
                 .Select(p => new XElement(p.Name.ToLowerInvariant(),
-                    p.GetValue(model) is DateTime date ? date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : p.GetValue(model)));
+                    p.GetValue(model) switch { DateTime date => date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), var value => value }));
         }
     }
 }
