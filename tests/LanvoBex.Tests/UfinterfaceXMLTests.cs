@@ -18,7 +18,8 @@ namespace LanvoBex.Tests
                 Id = "V1", Voucher_type = "记", Accounting_period = 12, Memo1 = "a<b", Signature = true, Posting_date = new DateTime(2026, 12, 1),
                 VoucherD = new List<VoucherD>
                 {
-                    new VoucherD { Account_code = "1122", Primary_debit_amount = 226.50m, auxiliary_accounting = new Auxiliary_accounting { Dept_id = "01", item_id = "P1", item_class = "00" } },
+                    new VoucherD { Account_code = "1122", Primary_debit_amount = 226.50m, auxiliary_accounting = new Auxiliary_accounting { Dept_id = "01", item_id = "P1", item_class = "00" },
+                        AuxiliaryAccounting = new VoucherAuxiliaryAccounting { Dept_id = "99" } },
                     new VoucherD { Account_code = "6001", Primary_credit_amount = 226.50m, AuxiliaryAccounting = new VoucherAuxiliaryAccounting { Dept_id = "02" },
                         detail = new Detail { cash_flow_statement = "c", code_remark_statement = "r" } },
                 },
