@@ -35,16 +35,16 @@ namespace LanvoBex
             }
 
             ResultValues rst = new ResultValues() {  data=rt};
-            // Later items overwrite earlier ones, so msg and msgCode reflect only the last
-            // returned item; an empty reply leaves msgCode at 0.
+            // A later ok does not overwrite an error, so msgCode is 1 only when every item is ok
+            // and otherwise 2 with the last error's dsc; an empty reply leaves msgCode at 0.
             foreach (var item in rt)
             {
-                if (item.dsc == "ok")
+                if (item.dsc == "ok" && rst.msgCode != 2)
                 {
                     rst.msg = "成功";
                     rst.msgCode = 1;
                 }
-                else
+                else if (item.dsc != "ok")
                 {
                     rst.msg = item.dsc;
                     rst.msgCode = 2;

@@ -13,13 +13,15 @@ namespace LanvoBex.Tests
             "</ufinterface>";
 
         [Fact]
-        public void GetXmlsIsOkOnlyWhenTheLastItemSaysOk()
+        public void GetXmlsIsOkOnlyWhenEveryItemSaysOk()
         {
             var ok = XMLResult.GetXmls(XElement.Parse("<ufinterface><item key=\"a\" dsc=\"ok\" /><item key=\"b\" dsc=\"ok\" /></ufinterface>"));
             var failed = XMLResult.GetXmls(XElement.Parse("<ufinterface><item key=\"a\" dsc=\"ok\" /><item key=\"b\" dsc=\"编码重复\" /></ufinterface>"));
+            var failedFirst = XMLResult.GetXmls(XElement.Parse("<ufinterface><item key=\"a\" dsc=\"编码重复\" /><item key=\"b\" dsc=\"ok\" /></ufinterface>"));
 
             Assert.Equal((1, "成功"), (ok.msgCode, ok.msg));
             Assert.Equal((2, "编码重复"), (failed.msgCode, failed.msg));
+            Assert.Equal((2, "编码重复"), (failedFirst.msgCode, failedFirst.msg));
         }
 
         [Fact]
