@@ -11,10 +11,10 @@ namespace LanvoBex.Util
         /// key and succeed are optional, but dsc is required; a child without dsc throws
         /// NullReferenceException.
         /// </summary>
-        public static List<LanvoBex.ViewModels.XMLResultDetail> GetXmls(XElement xt)
+        public static List<XMLResultDetail> GetXmls(XElement xt)
         {
             XmlDocument xml = new XmlDocument();
-            List<LanvoBex.ViewModels.XMLResultDetail> rt = new List<LanvoBex.ViewModels.XMLResultDetail>();
+            List<XMLResultDetail> rt = new List<XMLResultDetail>();
             xml.LoadXml(xt.ToString());
             // Only root elements named ufinterface are read, so a different root name yields an
             // empty list.
@@ -23,7 +23,7 @@ namespace LanvoBex.Util
             {
                 foreach (XmlNode item2 in item.ChildNodes)
                 {
-                    LanvoBex.ViewModels.XMLResultDetail now = new LanvoBex.ViewModels.XMLResultDetail()
+                    XMLResultDetail now = new XMLResultDetail()
                     {
                         key = item2.Attributes["key"]?.Value,
                         dsc = item2.Attributes["dsc"].Value,
