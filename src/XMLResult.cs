@@ -71,21 +71,18 @@ namespace LanvoBex
                 // GetXmls where 1 means ok.
                 if (msg.Contains("凭证已成功保存"))
                 {
-                    ResultValues resultValues = new ResultValues() { msg = "凭证已成功保存", msgCode = 0 };
-                    return resultValues;
+                    return new ResultValues() { msg = "凭证已成功保存", msgCode = 0 };
                 }
                 else
                 {
-                    ResultValues resultValues = new ResultValues() { msg = msg, msgCode = 1 };
-                    return resultValues;
+                    return new ResultValues() { msg = msg, msgCode = 1 };
                 }
             }
             catch
             {
                 // Only exceptions raised inside the try reach this branch, and Contains throws
                 // only on a null argument.
-                ResultValues resultValues = new ResultValues() { data = value.OuterXml, msg = msg, msgCode = 2 };
-                return resultValues;
+                return new ResultValues() { data = value.OuterXml, msg = msg, msgCode = 2 };
             }
 
         }

@@ -56,8 +56,7 @@ namespace LanvoBex.Util
 
                 // The reply is decoded with the client encoding and must be well-formed XML, or
                 // Parse throws.
-                XElement xmlResult = XElement.Parse(restClient.Encoding.GetString(restResponse.RawBytes));
-                return xmlResult;
+                return XElement.Parse(restClient.Encoding.GetString(restResponse.RawBytes));
 
             }
             catch (Exception ex)

@@ -23,13 +23,12 @@ namespace LanvoBex.Util
             {
                 foreach (XmlNode item2 in item.ChildNodes)
                 {
-                    XMLResultDetail now = new XMLResultDetail()
+                    rt.Add(new XMLResultDetail()
                     {
                         key = item2.Attributes["key"]?.Value,
                         dsc = item2.Attributes["dsc"].Value,
                         succeed = item2.Attributes["succeed"]?.Value,
-                    };
-                    rt.Add(now);
+                    });
                 }
             }
             return rt;
