@@ -23,14 +23,14 @@ namespace LanvoBex
             XmlDocument xml = new XmlDocument();
             xml.LoadXml(xt.ToString());
             List<ReturnInfo> rt = new List<ReturnInfo>();
-            var xee = xml.SelectNodes("/ufinterface");
-            foreach (XmlNode item in xee)
+            var roots = xml.SelectNodes("/ufinterface");
+            foreach (XmlNode root in roots)
             {
-                foreach (XmlNode item2 in item.ChildNodes)
+                foreach (XmlNode child in root.ChildNodes)
                 {
                     // A child element without key or dsc throws a NullReferenceException here,
                     // since the indexer yields null.
-                    rt.Add(new ReturnInfo() { key=item2.Attributes["key"].Value,dsc=item2.Attributes["dsc"].Value});
+                    rt.Add(new ReturnInfo() { key=child.Attributes["key"].Value,dsc=child.Attributes["dsc"].Value});
                 }
             }
 

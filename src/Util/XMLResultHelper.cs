@@ -18,16 +18,16 @@ namespace LanvoBex.Util
             xml.LoadXml(xt.ToString());
             // Only root elements named ufinterface are read, so a different root name yields an
             // empty list.
-            var xee = xml.SelectNodes("/ufinterface");
-            foreach (XmlNode item in xee)
+            var roots = xml.SelectNodes("/ufinterface");
+            foreach (XmlNode root in roots)
             {
-                foreach (XmlNode item2 in item.ChildNodes)
+                foreach (XmlNode child in root.ChildNodes)
                 {
                     rt.Add(new XMLResultDetail()
                     {
-                        key = item2.Attributes["key"]?.Value,
-                        dsc = item2.Attributes["dsc"].Value,
-                        succeed = item2.Attributes["succeed"]?.Value,
+                        key = child.Attributes["key"]?.Value,
+                        dsc = child.Attributes["dsc"].Value,
+                        succeed = child.Attributes["succeed"]?.Value,
                     });
                 }
             }

@@ -42,12 +42,12 @@ namespace LanvoBex.Util
         {
             // The serializer writes its own encoding declaration into the output, and the reader
             // detects it from the byte order mark.
-            MemoryStream Stream = new MemoryStream();
+            MemoryStream stream = new MemoryStream();
             XmlSerializer xml = new XmlSerializer(type);
             try
             {
                 //序列化对象
-                xml.Serialize(Stream, obj);
+                xml.Serialize(stream, obj);
             }
             catch (InvalidOperationException)
             {
@@ -55,11 +55,11 @@ namespace LanvoBex.Util
             }
             // The stream must be rewound after writing, otherwise ReadToEnd returns an empty
             // string.
-            Stream.Position = 0;
-            StreamReader sr = new StreamReader(Stream);
+            stream.Position = 0;
+            StreamReader sr = new StreamReader(stream);
             string str = sr.ReadToEnd();
             sr.Dispose();
-            Stream.Dispose();
+            stream.Dispose();
             return str;
         }
     }
